@@ -6,7 +6,7 @@ namespace Brivevia
 {
     class Program
     {
-        [DllImport(@"D:\Brivevia\Brivevia\unimedll_reg.dll", EntryPoint = "unime_regdll")]
+        [DllImport("unimedll_reg.dll", EntryPoint = "unime_regdll")]
         public extern static int unime_regdll(); //注册dll调用函数
 
         [DllImport("user32.dll", EntryPoint = "SendMessage")]
